@@ -196,24 +196,16 @@ namespace SELE_lib
         }
 
         /// <summary>
-        /// Prefixes the text with the timestamp, appends it, then colours it. Find returns the
-        /// first occurrence, so if the same text was logged earlier, the earlier copy is recoloured
-        /// instead of the new one.
+        /// Prefixes the text with the timestamp, appends it, then colours the line just appended.
         /// </summary>
         public static void Log(RichTextBox _log, string _st, Color _cl)
         {
             SELE._GL.UpdateDate();
             _st = SELE._GL.DTX + " " + _st;
-            _log.SelectionStart = _log.TextLength;
+            int _at = _log.TextLength;
+            _log.SelectionStart = _at;
             _log.SelectedText = _st + "\n";
-            if (_log.Find(_st) >= 0)
-            {
-                _log.SelectionStart = _log.Find(_st);
-            }
-            else
-            {
-                _log.SelectionStart = 0;
-            }
+            _log.SelectionStart = _at;
             _log.SelectionLength = _st.Length;
             _log.SelectionColor = _cl;
             _log.ScrollToCaret();
@@ -317,19 +309,18 @@ namespace SELE_lib
             // Spaces are stripped here, unlike in Load_Panel. String.Replace swaps every
             // occurrence inside each segment, so a value that also appears elsewhere in that
             // segment is changed too.
-            _ol = _ol.Replace("attr value", "").Replace(" ", "").Replace("<", "").Replace(">", "").Replace("/", "").Replace("\"", "");
+            _ol = _ol.Replace("attr value", "").Replace(" ", "").Replace("<", "").Replace(">", "").Replace("/", "").Replace("\"", "").Replace("\r", "");
             string[] _tx = _ol.Split('=');/*Aici luam textul catre care va fi inlocuit*/
             nResult = _ss[0].Replace(_tx[1], (_ox1.ToString())) + ">"
                     + _ss[1].Replace(_tx[2], (_ox2.ToString())) + ">"
                     + _ss[2].Replace(_tx[3], (_oy1.ToString())) + ">"
                     + _ss[3].Replace(_tx[4], (_oy2.ToString())) + ">";
-            // Re-adds the remaining segments, then trims the trailing '>'. Because TrimEnd removes
-            // every trailing '>', a line that ended with '>' loses it.
+            // Re-adds the remaining segments, then drops the one '>' the loop appended last.
             for (int i = 4; i < _ss.Length; i++)
             {
                 nResult = nResult + _ss[i] + '>';
             }
-            nResult = nResult.TrimEnd('>');
+            nResult = nResult.Remove(nResult.Length - 1);
             return nResult;
         }
 
