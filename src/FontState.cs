@@ -75,6 +75,7 @@ namespace SELE_lib
             {
                 MessageBox.Show("Error");
             }
+            fscol.Dispose();
         }
 
         /// <summary>

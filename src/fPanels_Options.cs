@@ -100,7 +100,8 @@ namespace SELE_lib {
 
         /// <summary>
         /// Turning transparency on disables the default-colour picker and sets the default colour
-        /// to Transparent. Both branches then redraw the sample and save.
+        /// to Transparent; turning it off enables the picker and sets it back to Silver, the
+        /// first-start default. Both branches then redraw the sample and save.
         /// </summary>
         private void cb_transparency_CheckStateChanged(object sender, EventArgs e) {
             if (this.cb_transparency.Checked) {
@@ -113,9 +114,9 @@ namespace SELE_lib {
             else {
                 this.gb_d_clr.Enabled = true;
                 SELE._GL._CT = false;
-                lbl_d_clr.Text = Color.Transparent.Name;
-                this.lbl_d_clr.ForeColor = Color.Transparent;
-                SELE._GL._D = Color.Transparent;
+                lbl_d_clr.Text = Color.Silver.Name;
+                this.lbl_d_clr.ForeColor = Color.Silver;
+                SELE._GL._D = Color.Silver;
             }
             MAIN.Highlight_Panel(this.MLE.pa_preview, this.MLE._pa_clr, SELE._GL._H, SELE._GL._D);
             SELE._GL.UpdateSettings();
@@ -257,8 +258,11 @@ namespace SELE_lib {
                     SELE._GL._paPixPath = this._dia_opf.FileName;
                     string[] xOX = SELE._GL._paPixPath.Split('\\');
                     this._lbl_pic_path.Text = xOX[xOX.Length - 1];
-                    // Image.FromFile keeps the file open for as long as the image is in use.
+                    // Image.FromFile keeps the file open for as long as the image is in use, so
+                    // the picture it replaces is disposed.
+                    Image _old = this.MLE.pa_preview.BackgroundImage;
                     this.MLE.pa_preview.BackgroundImage = Image.FromFile(SELE._GL._paPixPath);
+                    if (_old != null) _old.Dispose();
                     SELE._GL.UpdateSettings();
                 }
                 else {
