@@ -61,7 +61,7 @@ namespace SELE_lib
             }
         }
 
-        public static void PerformFondate(ComboBox _co)
+        public static void PerformFontList(ComboBox _co)
         {
             System.Drawing.Text.InstalledFontCollection fscol = new System.Drawing.Text.InstalledFontCollection();
             try

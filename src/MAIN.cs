@@ -117,11 +117,11 @@ namespace SELE_lib
         public static void Highlight_Panel(Panel _Xpa, Panel _pa, Color _coH, Color _coD)
         {
             _pa.BackColor = _coH;
-            foreach (Panel _pA in _Xpa.Controls)
+            foreach (Panel _po in _Xpa.Controls)
             {
-                if (_pA.Name != _pa.Name)
+                if (_po.Name != _pa.Name)
                 {
-                    _pA.BackColor = _coD;
+                    _po.BackColor = _coD;
                 }
             }
         }
@@ -248,8 +248,8 @@ namespace SELE_lib
             string _x2;
             string _y1;
             string _y2;
-            string _x3;
-            string _x4;
+            string _w;
+            string _h;
 
             _co.Items.Clear();
 
@@ -272,9 +272,9 @@ namespace SELE_lib
                     _x2 = Convert.ToString(_po.Location.X + _po.Width);
                     _y1 = _po.Location.Y.ToString();
                     _y2 = Convert.ToString(_po.Location.Y + _po.Height);
-                    _x3 = _po.Width.ToString();
-                    _x4 = _po.Height.ToString();
-                    MAIN.Log(_log, "Fetching panel: " + _po.Name + " [" + _x1 + "x" + _x2 + " | " + _y1 + "x" + _y2 + " (" + _x3 + "x" + _x4 + ")].", Color.Green);
+                    _w = _po.Width.ToString();
+                    _h = _po.Height.ToString();
+                    MAIN.Log(_log, "Fetching panel: " + _po.Name + " [" + _x1 + "x" + _x2 + " | " + _y1 + "x" + _y2 + " (" + _w + "x" + _h + ")].", Color.Green);
                     // Charge panels are loaded but left out of the selection list.
                     if (_po.Name.Contains("charge") != true)
                     {

@@ -32,7 +32,7 @@ namespace SELE_lib
             // Open must run before the font list is filled, so the state is ready before any
             // selection handler can fire.
             FontState.PerformOpen();
-            FontState.PerformFondate(this.co_ifonts);
+            FontState.PerformFontList(this.co_ifonts);
         }
 
         private void co_items_SelectedIndexChanged(object sender, EventArgs e)

@@ -430,7 +430,7 @@ namespace SELE_lib {
         private RadioButton ra_240x320;
         private RadioButton ra_176x220;
         private SELE.fMain MLE;
-        private bool XCH;
+        private bool allUnchecked;
         private Button bu_panels_checkall;
 
         #endregion

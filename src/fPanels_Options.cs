@@ -67,22 +67,22 @@ namespace SELE_lib {
             // "bg.png". If the saved path does not exist, the label names the embedded picture
             // instead.
             if (System.IO.File.Exists(SELE._GL._paPixPath)) {
-                string[] xOX = SELE._GL._paPixPath.Split('\\');
-                this._lbl_pic_path.Text = xOX[xOX.Length - 1];
+                string[] parts = SELE._GL._paPixPath.Split('\\');
+                this._lbl_pic_path.Text = parts[parts.Length - 1];
             }
             else {
                 this._lbl_pic_path.Text = "Embedded Resource: LPX.png";
             }
-            int xPOSLOL = 0;
+            int index = 0;
             // Items are matched against the ImageLayout enum name, e.g. Zoom matches "Zoom". If
             // nothing matches, nothing is selected.
             foreach (object item in co_imagestyles.Items) {
                 if (item.ToString() == SELE._GL._paPixLayout.ToString()) {
-                    co_imagestyles.SelectedIndex = xPOSLOL;
+                    co_imagestyles.SelectedIndex = index;
                 }
-                xPOSLOL++;
+                index++;
             }
-            xPOSLOL = 0;
+            index = 0;
 
             // Moves the colour sample panel into view so highlight and default colours can be
             // previewed while the dialog is open.
@@ -256,8 +256,8 @@ namespace SELE_lib {
                     this._dia_opf.FileName.EndsWith(".jpeg") ||
                     this._dia_opf.FileName.EndsWith(".bmp")) {
                     SELE._GL._paPixPath = this._dia_opf.FileName;
-                    string[] xOX = SELE._GL._paPixPath.Split('\\');
-                    this._lbl_pic_path.Text = xOX[xOX.Length - 1];
+                    string[] parts = SELE._GL._paPixPath.Split('\\');
+                    this._lbl_pic_path.Text = parts[parts.Length - 1];
                     // Image.FromFile keeps the file open for as long as the image is in use, so
                     // the picture it replaces is disposed.
                     Image _old = this.MLE.pa_preview.BackgroundImage;
@@ -272,11 +272,11 @@ namespace SELE_lib {
         }
 
         /// <summary>
-        /// XCH starts false, so the first click unchecks every item and shows the "checked" icon;
-        /// the next click checks them all again. Each SetItemChecked also raises ItemCheck.
+        /// allUnchecked starts false, so the first click unchecks every item and shows the "checked"
+        /// icon; the next click checks them all again. Each SetItemChecked also raises ItemCheck.
         /// </summary>
         private void bu_panels_checkall_Click(object sender, EventArgs e) {
-            if (this.XCH) {
+            if (this.allUnchecked) {
                 for (int i = 0; i < cl_panels.Items.Count; i++) {
                     this.cl_panels.SetItemChecked(i, true);
                     foreach (Panel pa in this.MLE.pa_preview.Controls) {
@@ -289,7 +289,7 @@ namespace SELE_lib {
                     
                 }
                 this.bu_panels_checkall.Image = rIcons._unchecked;
-                this.XCH = false;
+                this.allUnchecked = false;
             }
             else {
                 for (int i = 0; i < cl_panels.Items.Count; i++) {
@@ -300,7 +300,7 @@ namespace SELE_lib {
 
                 }
                 this.bu_panels_checkall.Image = rIcons._checked;
-                this.XCH = true;
+                this.allUnchecked = true;
             }
         }
 
