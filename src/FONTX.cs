@@ -28,8 +28,7 @@ namespace SELE_lib
             _r = _r.TrimEnd('B');
             _r = _r.TrimEnd('I');
             _li = _r.TrimEnd('U');
-            int nResult = Convert.ToInt32(_li);
-            return nResult;
+            return Convert.ToInt32(_li);
         }
 
         /// <summary>

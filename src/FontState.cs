@@ -43,15 +43,15 @@ namespace SELE_lib
             {
                 _FX = _st.Remove(0, _st.Length - 1);
             }
-            if (_FX.ToString() == "B")
+            if (_FX == "B")
             {
                 Style = FontStyle.Bold;
             }
-            else if (_FX.ToString() == "I")
+            else if (_FX == "I")
             {
                 Style = FontStyle.Italic;
             }
-            else if (_FX.ToString() == "U")
+            else if (_FX == "U")
             {
                 Style = FontStyle.Underline;
             }

@@ -164,7 +164,6 @@ namespace SELE_lib
                 _Y2.Text = NumberText.IntToString(_y2);
                 _W.Text = NumberText.IntToString(_x2 - _x1);
                 _H.Text = NumberText.IntToString(_y2 - _y1);
-                _ix = 0;
             }
             catch
             {

@@ -6,9 +6,7 @@ namespace SELE_lib
     {
         public static string IntToString(int _in)
         {
-            string nResult;
-            nResult = _in.ToString();
-            return nResult;
+            return _in.ToString();
         }
 
         /// <summary>
@@ -17,9 +15,7 @@ namespace SELE_lib
         /// </summary>
         public static int ParseInt(string _st)
         {
-            int nResult;
-            nResult = Convert.ToInt32(_st);
-            return nResult;
+            return Convert.ToInt32(_st);
         }
     }
 }

@@ -42,13 +42,11 @@ namespace SELE_lib
         /// </summary>
         public static string[] RetrieveSetts()
         {
-            string[] nResult;
             string[] _R = new string[3];
             _R[0] = sLabels.Default.Operator1;
             _R[1] = sLabels.Default.Operator2;
             _R[2] = sLabels.Default.Notes1;
-            nResult = _R;
-            return nResult;
+            return _R;
         }
     }
 }

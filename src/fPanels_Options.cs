@@ -82,7 +82,6 @@ namespace SELE_lib {
                 }
                 index++;
             }
-            index = 0;
 
             // Moves the colour sample panel into view so highlight and default colours can be
             // previewed while the dialog is open.
